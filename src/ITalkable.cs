@@ -1,0 +1,7 @@
+/// <summary>
+/// A character the player can talk to; the caller chooses which dialogue is shown.
+/// </summary>
+public interface ITalkable
+{
+    public abstract void Talk(DialogueText dialogueText);
+}
