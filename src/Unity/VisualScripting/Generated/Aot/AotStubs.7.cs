@@ -5,7 +5,7 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     // ReSharper disable All
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// These methods exist only to be compiled, never to be called. The attribute keeps each

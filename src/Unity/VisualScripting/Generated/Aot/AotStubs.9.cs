@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// build.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Stub for the Slider equality node. The body only has to exist and compile: it names the
