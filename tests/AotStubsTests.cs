@@ -42,7 +42,7 @@ public class AotStubsTests
             Assert.Equal(op.GetParameters().Length + 1, typeArguments.Length);
             Assert.Equal(typeof(bool), typeArguments.Last());
 
-            Assert.Equal(2, references.Count(r => r.OpCode != OpCodes.Newobj && r.Method.Name == "Invoke"));
+            Assert.Equal(2, references.Count(r => r.Method.Name == "Invoke"));
         });
     }
 
