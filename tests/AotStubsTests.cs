@@ -39,7 +39,7 @@ public class AotStubsTests
             ConstructorInfo invoker = (ConstructorInfo)Assert.Single(references, r => r.OpCode == OpCodes.Newobj).Method;
             Assert.Equal("StaticFunctionInvoker", invoker.DeclaringType.Name.Split('`')[0]);
             Type[] typeArguments = invoker.DeclaringType.GetGenericArguments();
-            Assert.Equal(op.GetParameters().Length + 1, typeArguments.Length);
+            Assert.Equal(op.GetParameters().Select(parameter => parameter.ParameterType), typeArguments.SkipLast(1));
             Assert.Equal(typeof(bool), typeArguments.Last());
 
             Assert.Equal(2, references.Count(r => r.Method.Name == "Invoke"));

@@ -18,12 +18,12 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// are null. Unity's operator treats null and a destroyed object alike, so the result
 			// here does not matter; only the reference does.
 			bool oi0 = default(UnityEngine.Material) != default(UnityEngine.Material);
-			// The closed generic type StaticFunctionInvoker with Material, Material and bool has
-			// to appear in compiled code so that its native instantiation exists at run time. On
-			// an ahead-of-time platform, a generic instantiation first built by reflection from a
-			// graph would have no machine code to run. Passing null to the constructor is enough
-			// to name the type.
-			StaticFunctionInvoker<UnityEngine.Material, UnityEngine.Material, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Material, UnityEngine.Material, bool>(null);
+			// The closed generic type StaticFunctionInvoker with Object, Object and bool, the
+			// signature of the operator that Material inherits, has to appear in compiled code so
+			// that its native instantiation exists at run time. On an ahead-of-time platform, a
+			// generic instantiation first built by reflection from a graph would have no machine
+			// code to run. Passing null to the constructor is enough to name the type.
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Calling the two-argument Invoke overload makes the compiler generate that exact
 			// method body for this closed type, not only the type itself. The leading null is the
 			// target, which a static operator does not use.
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// result. The binary operators use the three-parameter form instead. If the generic
 			// arity were changed to match the wrong shape, the instantiation the graph actually
 			// needs would be stripped.
-			StaticFunctionInvoker<UnityEngine.OcclusionPortal, bool> oi1 = new StaticFunctionInvoker<UnityEngine.OcclusionPortal, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.OcclusionPortal));
 			oi1.Invoke(null);
 		}
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// Equality and inequality are separate operator methods, so each one needs its own
 			// stub. Keeping op_Equality does not keep op_Inequality.
 			bool oi0 = default(UnityEngine.OcclusionPortal) == default(UnityEngine.OcclusionPortal);
-			StaticFunctionInvoker<UnityEngine.OcclusionPortal, UnityEngine.OcclusionPortal, bool> oi1 = new StaticFunctionInvoker<UnityEngine.OcclusionPortal, UnityEngine.OcclusionPortal, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.OcclusionPortal), default(UnityEngine.OcclusionPortal));
 			oi1.Invoke(null);
 		}
@@ -62,7 +62,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_OcclusionPortal_op_Inequality() {
 			bool oi0 = default(UnityEngine.OcclusionPortal) != default(UnityEngine.OcclusionPortal);
-			StaticFunctionInvoker<UnityEngine.OcclusionPortal, UnityEngine.OcclusionPortal, bool> oi1 = new StaticFunctionInvoker<UnityEngine.OcclusionPortal, UnityEngine.OcclusionPortal, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.OcclusionPortal), default(UnityEngine.OcclusionPortal));
 			oi1.Invoke(null);
 		}
@@ -72,7 +72,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// Same pattern as the other implicit-conversion stubs: the cast, then the invoker
 			// type, then both Invoke overloads, applied to OcclusionArea.
 			bool oi0 = (bool)default(UnityEngine.OcclusionArea);
-			StaticFunctionInvoker<UnityEngine.OcclusionArea, bool> oi1 = new StaticFunctionInvoker<UnityEngine.OcclusionArea, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.OcclusionArea));
 			oi1.Invoke(null);
 		}
@@ -80,7 +80,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_OcclusionArea_op_Equality() {
 			bool oi0 = default(UnityEngine.OcclusionArea) == default(UnityEngine.OcclusionArea);
-			StaticFunctionInvoker<UnityEngine.OcclusionArea, UnityEngine.OcclusionArea, bool> oi1 = new StaticFunctionInvoker<UnityEngine.OcclusionArea, UnityEngine.OcclusionArea, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.OcclusionArea), default(UnityEngine.OcclusionArea));
 			oi1.Invoke(null);
 		}
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_OcclusionArea_op_Inequality() {
 			bool oi0 = default(UnityEngine.OcclusionArea) != default(UnityEngine.OcclusionArea);
-			StaticFunctionInvoker<UnityEngine.OcclusionArea, UnityEngine.OcclusionArea, bool> oi1 = new StaticFunctionInvoker<UnityEngine.OcclusionArea, UnityEngine.OcclusionArea, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.OcclusionArea), default(UnityEngine.OcclusionArea));
 			oi1.Invoke(null);
 		}
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Flare_op_Implicit() {
 			bool oi0 = (bool)default(UnityEngine.Flare);
-			StaticFunctionInvoker<UnityEngine.Flare, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Flare, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Flare));
 			oi1.Invoke(null);
 		}
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Flare_op_Equality() {
 			bool oi0 = default(UnityEngine.Flare) == default(UnityEngine.Flare);
-			StaticFunctionInvoker<UnityEngine.Flare, UnityEngine.Flare, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Flare, UnityEngine.Flare, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Flare), default(UnityEngine.Flare));
 			oi1.Invoke(null);
 		}
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Flare_op_Inequality() {
 			bool oi0 = default(UnityEngine.Flare) != default(UnityEngine.Flare);
-			StaticFunctionInvoker<UnityEngine.Flare, UnityEngine.Flare, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Flare, UnityEngine.Flare, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Flare), default(UnityEngine.Flare));
 			oi1.Invoke(null);
 		}
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_LensFlare_op_Implicit() {
 			bool oi0 = (bool)default(UnityEngine.LensFlare);
-			StaticFunctionInvoker<UnityEngine.LensFlare, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LensFlare, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LensFlare));
 			oi1.Invoke(null);
 		}
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_LensFlare_op_Equality() {
 			bool oi0 = default(UnityEngine.LensFlare) == default(UnityEngine.LensFlare);
-			StaticFunctionInvoker<UnityEngine.LensFlare, UnityEngine.LensFlare, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LensFlare, UnityEngine.LensFlare, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LensFlare), default(UnityEngine.LensFlare));
 			oi1.Invoke(null);
 		}
@@ -136,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_LensFlare_op_Inequality() {
 			bool oi0 = default(UnityEngine.LensFlare) != default(UnityEngine.LensFlare);
-			StaticFunctionInvoker<UnityEngine.LensFlare, UnityEngine.LensFlare, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LensFlare, UnityEngine.LensFlare, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LensFlare), default(UnityEngine.LensFlare));
 			oi1.Invoke(null);
 		}
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// Light gets all three stubs (implicit bool, ==, !=). A type whose stubs were deleted
 			// here would keep working in the editor but could fail only in ahead-of-time builds.
 			bool oi0 = (bool)default(UnityEngine.Light);
-			StaticFunctionInvoker<UnityEngine.Light, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Light, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Light));
 			oi1.Invoke(null);
 		}
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Light_op_Equality() {
 			bool oi0 = default(UnityEngine.Light) == default(UnityEngine.Light);
-			StaticFunctionInvoker<UnityEngine.Light, UnityEngine.Light, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Light, UnityEngine.Light, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Light), default(UnityEngine.Light));
 			oi1.Invoke(null);
 		}
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Light_op_Inequality() {
 			bool oi0 = default(UnityEngine.Light) != default(UnityEngine.Light);
-			StaticFunctionInvoker<UnityEngine.Light, UnityEngine.Light, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Light, UnityEngine.Light, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Light), default(UnityEngine.Light));
 			oi1.Invoke(null);
 		}
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Skybox_op_Implicit() {
 			bool oi0 = (bool)default(UnityEngine.Skybox);
-			StaticFunctionInvoker<UnityEngine.Skybox, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Skybox, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Skybox));
 			oi1.Invoke(null);
 		}
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Skybox_op_Equality() {
 			bool oi0 = default(UnityEngine.Skybox) == default(UnityEngine.Skybox);
-			StaticFunctionInvoker<UnityEngine.Skybox, UnityEngine.Skybox, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Skybox, UnityEngine.Skybox, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Skybox), default(UnityEngine.Skybox));
 			oi1.Invoke(null);
 		}
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Skybox_op_Inequality() {
 			bool oi0 = default(UnityEngine.Skybox) != default(UnityEngine.Skybox);
-			StaticFunctionInvoker<UnityEngine.Skybox, UnityEngine.Skybox, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Skybox, UnityEngine.Skybox, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Skybox), default(UnityEngine.Skybox));
 			oi1.Invoke(null);
 		}
@@ -194,10 +194,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_MeshFilter_op_Implicit() {
 			// MeshFilter and the renderer types below are components, but the operators kept are
-			// the same object-level ones. The stubs stay per type because the generic arguments
-			// differ.
+			// the same object-level ones, so the generic arguments stay UnityEngine.Object.
 			bool oi0 = (bool)default(UnityEngine.MeshFilter);
-			StaticFunctionInvoker<UnityEngine.MeshFilter, bool> oi1 = new StaticFunctionInvoker<UnityEngine.MeshFilter, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.MeshFilter));
 			oi1.Invoke(null);
 		}
@@ -205,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_MeshFilter_op_Equality() {
 			bool oi0 = default(UnityEngine.MeshFilter) == default(UnityEngine.MeshFilter);
-			StaticFunctionInvoker<UnityEngine.MeshFilter, UnityEngine.MeshFilter, bool> oi1 = new StaticFunctionInvoker<UnityEngine.MeshFilter, UnityEngine.MeshFilter, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.MeshFilter), default(UnityEngine.MeshFilter));
 			oi1.Invoke(null);
 		}
@@ -213,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_MeshFilter_op_Inequality() {
 			bool oi0 = default(UnityEngine.MeshFilter) != default(UnityEngine.MeshFilter);
-			StaticFunctionInvoker<UnityEngine.MeshFilter, UnityEngine.MeshFilter, bool> oi1 = new StaticFunctionInvoker<UnityEngine.MeshFilter, UnityEngine.MeshFilter, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.MeshFilter), default(UnityEngine.MeshFilter));
 			oi1.Invoke(null);
 		}
@@ -223,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The same three stubs apply to LightProbeProxyVolume. As with every group, each line
 			// only has to compile into a reference, and none of the computed values are read.
 			bool oi0 = (bool)default(UnityEngine.LightProbeProxyVolume);
-			StaticFunctionInvoker<UnityEngine.LightProbeProxyVolume, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LightProbeProxyVolume, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LightProbeProxyVolume));
 			oi1.Invoke(null);
 		}
@@ -231,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_LightProbeProxyVolume_op_Equality() {
 			bool oi0 = default(UnityEngine.LightProbeProxyVolume) == default(UnityEngine.LightProbeProxyVolume);
-			StaticFunctionInvoker<UnityEngine.LightProbeProxyVolume, UnityEngine.LightProbeProxyVolume, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LightProbeProxyVolume, UnityEngine.LightProbeProxyVolume, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LightProbeProxyVolume), default(UnityEngine.LightProbeProxyVolume));
 			oi1.Invoke(null);
 		}
@@ -239,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_LightProbeProxyVolume_op_Inequality() {
 			bool oi0 = default(UnityEngine.LightProbeProxyVolume) != default(UnityEngine.LightProbeProxyVolume);
-			StaticFunctionInvoker<UnityEngine.LightProbeProxyVolume, UnityEngine.LightProbeProxyVolume, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LightProbeProxyVolume, UnityEngine.LightProbeProxyVolume, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LightProbeProxyVolume), default(UnityEngine.LightProbeProxyVolume));
 			oi1.Invoke(null);
 		}
@@ -247,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_SkinnedMeshRenderer_op_Implicit() {
 			bool oi0 = (bool)default(UnityEngine.SkinnedMeshRenderer);
-			StaticFunctionInvoker<UnityEngine.SkinnedMeshRenderer, bool> oi1 = new StaticFunctionInvoker<UnityEngine.SkinnedMeshRenderer, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.SkinnedMeshRenderer));
 			oi1.Invoke(null);
 		}
@@ -255,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_SkinnedMeshRenderer_op_Equality() {
 			bool oi0 = default(UnityEngine.SkinnedMeshRenderer) == default(UnityEngine.SkinnedMeshRenderer);
-			StaticFunctionInvoker<UnityEngine.SkinnedMeshRenderer, UnityEngine.SkinnedMeshRenderer, bool> oi1 = new StaticFunctionInvoker<UnityEngine.SkinnedMeshRenderer, UnityEngine.SkinnedMeshRenderer, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.SkinnedMeshRenderer), default(UnityEngine.SkinnedMeshRenderer));
 			oi1.Invoke(null);
 		}
@@ -263,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_SkinnedMeshRenderer_op_Inequality() {
 			bool oi0 = default(UnityEngine.SkinnedMeshRenderer) != default(UnityEngine.SkinnedMeshRenderer);
-			StaticFunctionInvoker<UnityEngine.SkinnedMeshRenderer, UnityEngine.SkinnedMeshRenderer, bool> oi1 = new StaticFunctionInvoker<UnityEngine.SkinnedMeshRenderer, UnityEngine.SkinnedMeshRenderer, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.SkinnedMeshRenderer), default(UnityEngine.SkinnedMeshRenderer));
 			oi1.Invoke(null);
 		}
@@ -271,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_MeshRenderer_op_Implicit() {
 			bool oi0 = (bool)default(UnityEngine.MeshRenderer);
-			StaticFunctionInvoker<UnityEngine.MeshRenderer, bool> oi1 = new StaticFunctionInvoker<UnityEngine.MeshRenderer, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.MeshRenderer));
 			oi1.Invoke(null);
 		}
@@ -279,7 +278,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_MeshRenderer_op_Equality() {
 			bool oi0 = default(UnityEngine.MeshRenderer) == default(UnityEngine.MeshRenderer);
-			StaticFunctionInvoker<UnityEngine.MeshRenderer, UnityEngine.MeshRenderer, bool> oi1 = new StaticFunctionInvoker<UnityEngine.MeshRenderer, UnityEngine.MeshRenderer, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.MeshRenderer), default(UnityEngine.MeshRenderer));
 			oi1.Invoke(null);
 		}
@@ -287,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_MeshRenderer_op_Inequality() {
 			bool oi0 = default(UnityEngine.MeshRenderer) != default(UnityEngine.MeshRenderer);
-			StaticFunctionInvoker<UnityEngine.MeshRenderer, UnityEngine.MeshRenderer, bool> oi1 = new StaticFunctionInvoker<UnityEngine.MeshRenderer, UnityEngine.MeshRenderer, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.MeshRenderer), default(UnityEngine.MeshRenderer));
 			oi1.Invoke(null);
 		}
@@ -295,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_LightProbeGroup_op_Implicit() {
 			bool oi0 = (bool)default(UnityEngine.LightProbeGroup);
-			StaticFunctionInvoker<UnityEngine.LightProbeGroup, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LightProbeGroup, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LightProbeGroup));
 			oi1.Invoke(null);
 		}
@@ -303,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_LightProbeGroup_op_Equality() {
 			bool oi0 = default(UnityEngine.LightProbeGroup) == default(UnityEngine.LightProbeGroup);
-			StaticFunctionInvoker<UnityEngine.LightProbeGroup, UnityEngine.LightProbeGroup, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LightProbeGroup, UnityEngine.LightProbeGroup, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LightProbeGroup), default(UnityEngine.LightProbeGroup));
 			oi1.Invoke(null);
 		}
@@ -311,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_LightProbeGroup_op_Inequality() {
 			bool oi0 = default(UnityEngine.LightProbeGroup) != default(UnityEngine.LightProbeGroup);
-			StaticFunctionInvoker<UnityEngine.LightProbeGroup, UnityEngine.LightProbeGroup, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LightProbeGroup, UnityEngine.LightProbeGroup, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LightProbeGroup), default(UnityEngine.LightProbeGroup));
 			oi1.Invoke(null);
 		}
@@ -321,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The LODGroup stubs cover the level-of-detail component in the same way as the
 			// others.
 			bool oi0 = (bool)default(UnityEngine.LODGroup);
-			StaticFunctionInvoker<UnityEngine.LODGroup, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LODGroup, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LODGroup));
 			oi1.Invoke(null);
 		}
@@ -329,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_LODGroup_op_Equality() {
 			bool oi0 = default(UnityEngine.LODGroup) == default(UnityEngine.LODGroup);
-			StaticFunctionInvoker<UnityEngine.LODGroup, UnityEngine.LODGroup, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LODGroup, UnityEngine.LODGroup, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LODGroup), default(UnityEngine.LODGroup));
 			oi1.Invoke(null);
 		}
@@ -337,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_LODGroup_op_Inequality() {
 			bool oi0 = default(UnityEngine.LODGroup) != default(UnityEngine.LODGroup);
-			StaticFunctionInvoker<UnityEngine.LODGroup, UnityEngine.LODGroup, bool> oi1 = new StaticFunctionInvoker<UnityEngine.LODGroup, UnityEngine.LODGroup, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.LODGroup), default(UnityEngine.LODGroup));
 			oi1.Invoke(null);
 		}
@@ -345,10 +344,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture_op_Implicit() {
 			// The base Texture class has its own stubs, separate from Texture2D, Cubemap and the
-			// other derived types below. Each generic instantiation is distinct per type argument,
-			// so a base-class invoker does not cover a derived-class invoker.
+			// other derived types below. Its invoker is still closed over UnityEngine.Object, where
+			// the operators are declared.
 			bool oi0 = (bool)default(UnityEngine.Texture);
-			StaticFunctionInvoker<UnityEngine.Texture, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture));
 			oi1.Invoke(null);
 		}
@@ -356,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture_op_Equality() {
 			bool oi0 = default(UnityEngine.Texture) == default(UnityEngine.Texture);
-			StaticFunctionInvoker<UnityEngine.Texture, UnityEngine.Texture, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture, UnityEngine.Texture, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture), default(UnityEngine.Texture));
 			oi1.Invoke(null);
 		}
@@ -364,17 +363,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture_op_Inequality() {
 			bool oi0 = default(UnityEngine.Texture) != default(UnityEngine.Texture);
-			StaticFunctionInvoker<UnityEngine.Texture, UnityEngine.Texture, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture, UnityEngine.Texture, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture), default(UnityEngine.Texture));
 			oi1.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture2D_op_Implicit() {
-			// Texture2D repeats the base-class pattern with its own type argument; the Texture
-			// stubs above do not supply this instantiation.
+			// Texture2D repeats the base-class pattern under its own name, with the same
+			// UnityEngine.Object invoker.
 			bool oi0 = (bool)default(UnityEngine.Texture2D);
-			StaticFunctionInvoker<UnityEngine.Texture2D, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture2D, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture2D));
 			oi1.Invoke(null);
 		}
@@ -382,7 +381,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture2D_op_Equality() {
 			bool oi0 = default(UnityEngine.Texture2D) == default(UnityEngine.Texture2D);
-			StaticFunctionInvoker<UnityEngine.Texture2D, UnityEngine.Texture2D, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture2D, UnityEngine.Texture2D, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture2D), default(UnityEngine.Texture2D));
 			oi1.Invoke(null);
 		}
@@ -390,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture2D_op_Inequality() {
 			bool oi0 = default(UnityEngine.Texture2D) != default(UnityEngine.Texture2D);
-			StaticFunctionInvoker<UnityEngine.Texture2D, UnityEngine.Texture2D, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture2D, UnityEngine.Texture2D, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture2D), default(UnityEngine.Texture2D));
 			oi1.Invoke(null);
 		}
@@ -398,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Cubemap_op_Implicit() {
 			bool oi0 = (bool)default(UnityEngine.Cubemap);
-			StaticFunctionInvoker<UnityEngine.Cubemap, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Cubemap, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Cubemap));
 			oi1.Invoke(null);
 		}
@@ -406,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Cubemap_op_Equality() {
 			bool oi0 = default(UnityEngine.Cubemap) == default(UnityEngine.Cubemap);
-			StaticFunctionInvoker<UnityEngine.Cubemap, UnityEngine.Cubemap, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Cubemap, UnityEngine.Cubemap, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Cubemap), default(UnityEngine.Cubemap));
 			oi1.Invoke(null);
 		}
@@ -414,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Cubemap_op_Inequality() {
 			bool oi0 = default(UnityEngine.Cubemap) != default(UnityEngine.Cubemap);
-			StaticFunctionInvoker<UnityEngine.Cubemap, UnityEngine.Cubemap, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Cubemap, UnityEngine.Cubemap, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Cubemap), default(UnityEngine.Cubemap));
 			oi1.Invoke(null);
 		}
@@ -422,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture3D_op_Implicit() {
 			bool oi0 = (bool)default(UnityEngine.Texture3D);
-			StaticFunctionInvoker<UnityEngine.Texture3D, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture3D, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture3D));
 			oi1.Invoke(null);
 		}
@@ -430,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture3D_op_Equality() {
 			bool oi0 = default(UnityEngine.Texture3D) == default(UnityEngine.Texture3D);
-			StaticFunctionInvoker<UnityEngine.Texture3D, UnityEngine.Texture3D, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture3D, UnityEngine.Texture3D, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture3D), default(UnityEngine.Texture3D));
 			oi1.Invoke(null);
 		}
@@ -438,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture3D_op_Inequality() {
 			bool oi0 = default(UnityEngine.Texture3D) != default(UnityEngine.Texture3D);
-			StaticFunctionInvoker<UnityEngine.Texture3D, UnityEngine.Texture3D, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture3D, UnityEngine.Texture3D, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture3D), default(UnityEngine.Texture3D));
 			oi1.Invoke(null);
 		}
@@ -446,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture2DArray_op_Implicit() {
 			bool oi0 = (bool)default(UnityEngine.Texture2DArray);
-			StaticFunctionInvoker<UnityEngine.Texture2DArray, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture2DArray, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture2DArray));
 			oi1.Invoke(null);
 		}
@@ -454,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture2DArray_op_Equality() {
 			bool oi0 = default(UnityEngine.Texture2DArray) == default(UnityEngine.Texture2DArray);
-			StaticFunctionInvoker<UnityEngine.Texture2DArray, UnityEngine.Texture2DArray, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture2DArray, UnityEngine.Texture2DArray, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture2DArray), default(UnityEngine.Texture2DArray));
 			oi1.Invoke(null);
 		}
@@ -462,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Texture2DArray_op_Inequality() {
 			bool oi0 = default(UnityEngine.Texture2DArray) != default(UnityEngine.Texture2DArray);
-			StaticFunctionInvoker<UnityEngine.Texture2DArray, UnityEngine.Texture2DArray, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Texture2DArray, UnityEngine.Texture2DArray, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.Texture2DArray), default(UnityEngine.Texture2DArray));
 			oi1.Invoke(null);
 		}
@@ -470,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_CubemapArray_op_Implicit() {
 			bool oi0 = (bool)default(UnityEngine.CubemapArray);
-			StaticFunctionInvoker<UnityEngine.CubemapArray, bool> oi1 = new StaticFunctionInvoker<UnityEngine.CubemapArray, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.CubemapArray));
 			oi1.Invoke(null);
 		}
@@ -478,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_CubemapArray_op_Equality() {
 			bool oi0 = default(UnityEngine.CubemapArray) == default(UnityEngine.CubemapArray);
-			StaticFunctionInvoker<UnityEngine.CubemapArray, UnityEngine.CubemapArray, bool> oi1 = new StaticFunctionInvoker<UnityEngine.CubemapArray, UnityEngine.CubemapArray, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.CubemapArray), default(UnityEngine.CubemapArray));
 			oi1.Invoke(null);
 		}
@@ -486,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_CubemapArray_op_Inequality() {
 			bool oi0 = default(UnityEngine.CubemapArray) != default(UnityEngine.CubemapArray);
-			StaticFunctionInvoker<UnityEngine.CubemapArray, UnityEngine.CubemapArray, bool> oi1 = new StaticFunctionInvoker<UnityEngine.CubemapArray, UnityEngine.CubemapArray, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.CubemapArray), default(UnityEngine.CubemapArray));
 			oi1.Invoke(null);
 		}
@@ -496,7 +495,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// SparseTexture follows the same three-stub pattern. Each stub group stands on its
 			// own, so removing one type's methods affects only that type.
 			bool oi0 = (bool)default(UnityEngine.SparseTexture);
-			StaticFunctionInvoker<UnityEngine.SparseTexture, bool> oi1 = new StaticFunctionInvoker<UnityEngine.SparseTexture, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.SparseTexture));
 			oi1.Invoke(null);
 		}
@@ -504,7 +503,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_SparseTexture_op_Equality() {
 			bool oi0 = default(UnityEngine.SparseTexture) == default(UnityEngine.SparseTexture);
-			StaticFunctionInvoker<UnityEngine.SparseTexture, UnityEngine.SparseTexture, bool> oi1 = new StaticFunctionInvoker<UnityEngine.SparseTexture, UnityEngine.SparseTexture, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.SparseTexture), default(UnityEngine.SparseTexture));
 			oi1.Invoke(null);
 		}
@@ -512,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_SparseTexture_op_Inequality() {
 			bool oi0 = default(UnityEngine.SparseTexture) != default(UnityEngine.SparseTexture);
-			StaticFunctionInvoker<UnityEngine.SparseTexture, UnityEngine.SparseTexture, bool> oi1 = new StaticFunctionInvoker<UnityEngine.SparseTexture, UnityEngine.SparseTexture, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> oi1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			oi1.Invoke(null, default(UnityEngine.SparseTexture), default(UnityEngine.SparseTexture));
 			oi1.Invoke(null);
 		}
