@@ -26,13 +26,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The generic arguments must match the operator's signature exactly: two
             // UnityEngine.Object parameters and a bool result. Any other argument list would close
             // a different generic type and leave this one without generated code.
-            var instA791 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke shapes are called, the typed one with both operands and the one with
             // only a target, so each call path exists after ahead-of-time compilation.
-            instA791.Invoke(null, p0, p1);
+            invoker.Invoke(null, p0, p1);
             // This call passes only the null target, so it references the other Invoke overload
             // rather than repeating the typed call above.
-            instA791.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -45,9 +45,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This takes one parameter and returns bool, matching the conversion rather than the
             // comparison operators. The two-parameter form would not cover it.
-            var instA793 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA793.Invoke(null, p0);
-            instA793.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -58,9 +58,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object's == treats two nulls as equal, so this evaluates to true.
             bool result = p0 == p1;
 
-            var instA795 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA795.Invoke(null, p0, p1);
-            instA795.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -70,9 +70,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA797 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA797.Invoke(null, p0, p1);
-            instA797.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -81,9 +81,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA799 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA799.Invoke(null, p0);
-            instA799.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -93,9 +93,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA801 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA801.Invoke(null, p0, p1);
-            instA801.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -105,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA803 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA803.Invoke(null, p0, p1);
-            instA803.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -116,9 +116,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA805 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA805.Invoke(null, p0);
-            instA805.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -128,9 +128,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA807 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA807.Invoke(null, p0, p1);
-            instA807.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -140,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA809 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA809.Invoke(null, p0, p1);
-            instA809.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -151,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA811 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA811.Invoke(null, p0);
-            instA811.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -163,9 +163,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA813 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA813.Invoke(null, p0, p1);
-            instA813.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -175,9 +175,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA815 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA815.Invoke(null, p0, p1);
-            instA815.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA817 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA817.Invoke(null, p0);
-            instA817.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -205,9 +205,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This is the same closed generic type as every other comparison stub here, so the
             // instantiation is referenced several times over. Each stub still keeps its own name.
-            var instA819 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA819.Invoke(null, p0, p1);
-            instA819.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA821 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA821.Invoke(null, p0, p1);
-            instA821.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -232,9 +232,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA823 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA823.Invoke(null, p0);
-            instA823.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -244,9 +244,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA825 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA825.Invoke(null, p0, p1);
-            instA825.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -256,9 +256,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA827 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA827.Invoke(null, p0, p1);
-            instA827.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA829 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA829.Invoke(null, p0);
-            instA829.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA831 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA831.Invoke(null, p0, p1);
-            instA831.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -295,9 +295,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA833 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA833.Invoke(null, p0, p1);
-            instA833.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA835 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA835.Invoke(null, p0);
-            instA835.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -322,9 +322,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA837 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA837.Invoke(null, p0, p1);
-            instA837.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -334,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA839 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA839.Invoke(null, p0, p1);
-            instA839.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA841 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA841.Invoke(null, p0);
-            instA841.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA843 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA843.Invoke(null, p0, p1);
-            instA843.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -373,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA845 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA845.Invoke(null, p0, p1);
-            instA845.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA847 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA847.Invoke(null, p0);
-            instA847.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -400,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA849 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA849.Invoke(null, p0, p1);
-            instA849.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -412,9 +412,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA851 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA851.Invoke(null, p0, p1);
-            instA851.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -427,9 +427,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA853 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA853.Invoke(null, p0);
-            instA853.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -439,9 +439,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA855 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA855.Invoke(null, p0, p1);
-            instA855.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -451,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA857 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA857.Invoke(null, p0, p1);
-            instA857.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -465,9 +465,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA859 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA859.Invoke(null, p0);
-            instA859.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -477,9 +477,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA861 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA861.Invoke(null, p0, p1);
-            instA861.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA863 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA863.Invoke(null, p0, p1);
-            instA863.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -504,9 +504,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA865 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA865.Invoke(null, p0);
-            instA865.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -516,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA867 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA867.Invoke(null, p0, p1);
-            instA867.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -528,9 +528,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA869 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA869.Invoke(null, p0, p1);
-            instA869.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA871 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA871.Invoke(null, p0);
-            instA871.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -555,9 +555,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA873 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA873.Invoke(null, p0, p1);
-            instA873.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -567,9 +567,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA875 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA875.Invoke(null, p0, p1);
-            instA875.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA877 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA877.Invoke(null, p0);
-            instA877.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -593,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA879 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA879.Invoke(null, p0, p1);
-            instA879.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -605,9 +605,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA881 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA881.Invoke(null, p0, p1);
-            instA881.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -620,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA883 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA883.Invoke(null, p0);
-            instA883.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -632,9 +632,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA885 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA885.Invoke(null, p0, p1);
-            instA885.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -644,9 +644,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA887 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA887.Invoke(null, p0, p1);
-            instA887.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -659,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA889 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA889.Invoke(null, p0);
-            instA889.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -671,9 +671,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA891 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA891.Invoke(null, p0, p1);
-            instA891.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -683,9 +683,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA893 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA893.Invoke(null, p0, p1);
-            instA893.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -698,9 +698,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             bool result = (bool)p0;
 
-            var instA895 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA895.Invoke(null, p0);
-            instA895.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -710,9 +710,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA897 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA897.Invoke(null, p0, p1);
-            instA897.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -722,9 +722,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 != p1;
 
-            var instA899 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA899.Invoke(null, p0, p1);
-            instA899.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -739,9 +739,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The invoker is constructed with null, the same as in every other stub. Only its
             // closed generic type matters here.
-            var instA901 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            instA901.Invoke(null, p0);
-            instA901.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -751,9 +751,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             bool result = p0 == p1;
 
-            var instA903 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA903.Invoke(null, p0, p1);
-            instA903.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -765,9 +765,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The last stub of the file follows the same two-call Invoke pattern as all the
             // others.
-            var instA905 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            instA905.Invoke(null, p0, p1);
-            instA905.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
     }
 }
