@@ -4,5 +4,5 @@
 /// </summary>
 public interface IInteractable
 {
-    public abstract void Interact();
+    void Interact();
 }

@@ -3,5 +3,5 @@
 /// </summary>
 public interface ITalkable
 {
-    public abstract void Talk(DialogueText dialogueText);
+    void Talk(DialogueText dialogueText);
 }
